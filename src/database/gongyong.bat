@@ -1,0 +1,3 @@
+@echo off
+type database\gongyong.txt
+pause

@@ -1,0 +1,3 @@
+@echo off
+type database\kkutuio.txt
+pause

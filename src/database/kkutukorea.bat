@@ -1,0 +1,3 @@
+@echo off
+type database\kkutukorea.txt
+pause
