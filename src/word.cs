@@ -450,38 +450,39 @@ namespace KHelper_X
             {
                 a = TextBox2.Text;
                 source = TextBox1.Text;
-                RunFindstr("/B");
                 // The message shows the saved file name built from TextBox2's text. It is shown
-                // even when nothing was written.
-                Interaction.MsgBox("내보내기 완료." + Strings.Space(1) + TextBox2.Text + ".txt 로 저장되었습니다.", MsgBoxStyle.Information, "완료");
+                // only when RunFindstr saved the file.
+                if (RunFindstr("/B"))
+                    Interaction.MsgBox("내보내기 완료." + Strings.Space(1) + TextBox2.Text + ".txt 로 저장되었습니다.", MsgBoxStyle.Information, "완료");
             }
 
             else if (RadioButton2.Checked)
             {
                 a = TextBox2.Text;
                 source = TextBox1.Text;
-                RunFindstr("/E");
-                Interaction.MsgBox("내보내기 완료." + Strings.Space(1) + TextBox2.Text + ".txt 로 저장되었습니다.", MsgBoxStyle.Information, "완료");
+                if (RunFindstr("/E"))
+                    Interaction.MsgBox("내보내기 완료." + Strings.Space(1) + TextBox2.Text + ".txt 로 저장되었습니다.", MsgBoxStyle.Information, "완료");
             }
         }
 
         /// <summary>
         /// Runs findstr over the word-list file named by source, using the pattern in a. option is
         /// "/B" to match at the start of a line or "/E" to match at the end. Both fields must be
-        /// set first.
+        /// set first. Returns false, after telling the user why, when the file was not saved.
         /// </summary>
-        private void RunFindstr(string option)
+        private bool RunFindstr(string option)
         {
             var startInfo = new ProcessStartInfo("findstr", option + Strings.Space(1) + "\"" + a.Replace("\"", "") + "\"" + Strings.Space(1) + "\"" + source.Replace("\"", "") + "\"");
             startInfo.UseShellExecute = false;
             startInfo.CreateNoWindow = true;
             startInfo.RedirectStandardOutput = true;
-            // Any failure ends up in the empty catch: a missing folder, a bad name, or findstr
-            // failing to start. The caller still shows its success message either way.
+            startInfo.RedirectStandardError = true;
+            // Any failure ends up in the catch, which shows it: a missing folder, a bad name,
+            // findstr failing to start, or findstr failing to open the word list.
             try
             {
                 // The output name uses the letters unstripped, so a quote or another character not
-                // valid in a file name makes this throw. That exception is swallowed below. The
+                // valid in a file name makes this throw. That exception is shown below. The
                 // word folder is never created here, so it must already exist, as Label5 tells the
                 // user.
                 using (var output = new FileStream("word\\" + a + ".txt", FileMode.Create))
@@ -490,10 +491,19 @@ namespace KHelper_X
                     // Copies findstr's raw stdout bytes straight into the file, so the saved text
                     // keeps whatever encoding the word list had. Nothing is decoded or re-encoded.
                     process.StandardOutput.BaseStream.CopyTo(output);
+                    // findstr writes to its error output only when it fails, as when it can't open
+                    // the list; a list with no match is saved empty.
+                    string error = process.StandardError.ReadToEnd();
+                    if (error.Length > 0)
+                        throw new IOException(error.Trim());
                 }
+
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Interaction.MsgBox("내보내기 실패." + Strings.Space(1) + ex.Message, MsgBoxStyle.Critical, "오류");
+                return false;
             }
         }
     }

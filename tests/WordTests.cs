@@ -21,11 +21,12 @@ namespace KHelper_X.Tests
         }
 
         // Makes a list from letters and a base list in a fresh folder that holds a word folder, as
-        // the user does with 만들기!; returns what the message box said and the list written.
-        static (string, string) Make(string letters, bool startsWith, string baseList)
+        // the user does with 만들기!; returns what the message box said and the list written, or
+        // null when no list was written.
+        static (string, string) Make(string letters, bool startsWith, string baseList, bool wordFolder = true)
         {
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            Directory.CreateDirectory("word");
+            if (wordFolder) Directory.CreateDirectory("word");
             File.WriteAllText("base.txt", "가방\n바다\n가다\n나비\n");
             using (var window = new word())
             {
@@ -34,7 +35,8 @@ namespace KHelper_X.Tests
                 window.TextBox2.Text = letters;
                 window.RadioButton2.Checked = !startsWith;
                 var message = Ui.CloseMessageBox(() => Ui.Click(window.Button1));
-                return (message, File.ReadAllText(Path.Combine("word", letters + ".txt")));
+                var list = Path.Combine("word", letters + ".txt");
+                return (message, File.Exists(list) ? File.ReadAllText(list) : null);
             }
         }
 
@@ -43,12 +45,14 @@ namespace KHelper_X.Tests
         {
             Assert.Equal(("완료|내보내기 완료. 가.txt 로 저장되었습니다.", "가방\n가다\n"), Make("가", true, "base.txt"));
             Assert.Equal(("완료|내보내기 완료. 다.txt 로 저장되었습니다.", "바다\n가다\n"), Make("다", false, "base.txt"));
+            Assert.Equal(("완료|내보내기 완료. 하.txt 로 저장되었습니다.", ""), Make("하", true, "base.txt"));
         }
 
         [Fact]
-        public void MissingBaseListStillShowsTheMessage()
+        public void FailedExportShowsItsErrorAndNoSuccess()
         {
-            Assert.Equal(("완료|내보내기 완료. 가.txt 로 저장되었습니다.", ""), Make("가", true, "없는단어장.file"));
+            Assert.StartsWith("오류|내보내기 실패. ", Make("가", true, "없는단어장.file").Item1);
+            Assert.StartsWith("오류|내보내기 실패. ", Make("가", true, "base.txt", false).Item1);
         }
     }
 }
