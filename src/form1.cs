@@ -43,7 +43,7 @@ namespace KHelper_X
 			Load += new EventHandler(form1_Load);            
 			InitializeComponent();
 		}
-		private void PictureBox1_Click(object sender, EventArgs e)
+		private void exitbutton_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
@@ -73,7 +73,7 @@ namespace KHelper_X
 			this.drag = false;
 		}
 
-		private void PictureBox2_Click(object sender, EventArgs e)
+		private void minbutton_Click(object sender, EventArgs e)
 		{
 			this.WindowState = FormWindowState.Minimized;
 		}
@@ -230,7 +230,7 @@ namespace KHelper_X
 			this.minbutton.SizeMode = PictureBoxSizeMode.StretchImage;
 			this.minbutton.TabIndex = 2;
 			this.minbutton.TabStop = false;
-			this.minbutton.Click += new EventHandler(this.PictureBox2_Click);
+			this.minbutton.Click += new EventHandler(this.minbutton_Click);
 			// 
 			// exitbutton
 			// 
@@ -241,7 +241,7 @@ namespace KHelper_X
 			this.exitbutton.SizeMode = PictureBoxSizeMode.StretchImage;
 			this.exitbutton.TabIndex = 1;
 			this.exitbutton.TabStop = false;
-			this.exitbutton.Click += new EventHandler(this.PictureBox1_Click);
+			this.exitbutton.Click += new EventHandler(this.exitbutton_Click);
 			// 
 			// Label1
 			// 
