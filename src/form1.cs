@@ -80,9 +80,9 @@ namespace KHelper_X
 
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
-			Label2.Text = Strings.Format((DateAndTime.Now), "ddd");
-			Label3.Text = Strings.Format((DateAndTime.Now), "dd");
-			Label4.Text = Strings.Format((DateAndTime.Now), "t");
+			Label2.Text = Strings.Format(DateAndTime.Now, "ddd");
+			Label3.Text = Strings.Format(DateAndTime.Now, "dd");
+			Label4.Text = Strings.Format(DateAndTime.Now, "t");
 		}
 
 		private void Label2_Click(object sender, EventArgs e)
@@ -102,7 +102,7 @@ namespace KHelper_X
 
 		private void PictureBox8_Click(object sender, EventArgs e)
 		{
-			Interaction.Shell(("explorer http://word-updates.example"), AppWinStyle.MinimizedFocus, false, -1);
+			Interaction.Shell("explorer http://word-updates.example", AppWinStyle.MinimizedFocus, false, -1);
 		}
 
 		private void PictureBox5_Click(object sender, EventArgs e)
@@ -122,7 +122,7 @@ namespace KHelper_X
 
 		private void PictureBox6_Click(object sender, EventArgs e)
 		{
-			Interaction.MsgBox(("현재 제작 중 입니다."), MsgBoxStyle.Information, ("알림"));
+			Interaction.MsgBox("현재 제작 중 입니다.", MsgBoxStyle.Information, "알림");
 		}
 
 		private void PictureBox2_Click_2(object sender, EventArgs e)
