@@ -403,7 +403,7 @@ namespace KHelper_X
             }
         }
 
-        private string a;
+        private string letters;
         private string source;
         public word()
         {
@@ -444,11 +444,11 @@ namespace KHelper_X
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // The two branches differ only in the findstr option. Fields a and source are read by
-            // RunFindstr, so they have to be assigned before it is called.
+            // The two branches differ only in the findstr option. Fields letters and source are read
+            // by RunFindstr, so they have to be assigned before it is called.
             if (RadioButton1.Checked)
             {
-                a = TextBox2.Text;
+                letters = TextBox2.Text;
                 source = TextBox1.Text;
                 // The message shows the saved file name built from TextBox2's text. It is shown
                 // only when RunFindstr saved the file.
@@ -458,7 +458,7 @@ namespace KHelper_X
 
             else if (RadioButton2.Checked)
             {
-                a = TextBox2.Text;
+                letters = TextBox2.Text;
                 source = TextBox1.Text;
                 if (RunFindstr("/E"))
                     Interaction.MsgBox("내보내기 완료." + Strings.Space(1) + TextBox2.Text + ".txt 로 저장되었습니다.", MsgBoxStyle.Information, "완료");
@@ -466,13 +466,13 @@ namespace KHelper_X
         }
 
         /// <summary>
-        /// Runs findstr over the word-list file named by source, using the pattern in a. option is
-        /// "/B" to match at the start of a line or "/E" to match at the end. Both fields must be
+        /// Runs findstr over the word-list file named by source, using the pattern in letters. option
+        /// is "/B" to match at the start of a line or "/E" to match at the end. Both fields must be
         /// set first. Returns false, after telling the user why, when the file was not saved.
         /// </summary>
         private bool RunFindstr(string option)
         {
-            var startInfo = new ProcessStartInfo("findstr", option + Strings.Space(1) + "\"" + a.Replace("\"", "") + "\"" + Strings.Space(1) + "\"" + source.Replace("\"", "") + "\"");
+            var startInfo = new ProcessStartInfo("findstr", option + Strings.Space(1) + "\"" + letters.Replace("\"", "") + "\"" + Strings.Space(1) + "\"" + source.Replace("\"", "") + "\"");
             startInfo.UseShellExecute = false;
             startInfo.CreateNoWindow = true;
             startInfo.RedirectStandardOutput = true;
@@ -485,7 +485,7 @@ namespace KHelper_X
                 // valid in a file name makes this throw. That exception is shown below. The
                 // word folder is never created here, so it must already exist, as Label5 tells the
                 // user.
-                using (var output = new FileStream("word\\" + a + ".txt", FileMode.Create))
+                using (var output = new FileStream("word\\" + letters + ".txt", FileMode.Create))
                 using (var process = Process.Start(startInfo))
                 {
                     // Copies findstr's raw stdout bytes straight into the file, so the saved text
