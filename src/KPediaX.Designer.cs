@@ -181,27 +181,21 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler value2 = Panel1_MouseDown;
-                MouseEventHandler value3 = Panel1_MouseMove;
-                MouseEventHandler value4 = Panel1_MouseUp;
-                PaintEventHandler value5 = Panel1_Paint;
-                var panel1 = _Panel1;
-                if (panel1 != null)
+                if (_Panel1 != null)
                 {
-                    panel1.MouseDown -= value2;
-                    panel1.MouseMove -= value3;
-                    panel1.MouseUp -= value4;
-                    panel1.Paint -= value5;
+                    _Panel1.MouseDown -= Panel1_MouseDown;
+                    _Panel1.MouseMove -= Panel1_MouseMove;
+                    _Panel1.MouseUp -= Panel1_MouseUp;
+                    _Panel1.Paint -= Panel1_Paint;
                 }
 
                 _Panel1 = value;
-                panel1 = _Panel1;
-                if (panel1 != null)
+                if (_Panel1 != null)
                 {
-                    panel1.MouseDown += value2;
-                    panel1.MouseMove += value3;
-                    panel1.MouseUp += value4;
-                    panel1.Paint += value5;
+                    _Panel1.MouseDown += Panel1_MouseDown;
+                    _Panel1.MouseMove += Panel1_MouseMove;
+                    _Panel1.MouseUp += Panel1_MouseUp;
+                    _Panel1.Paint += Panel1_Paint;
                 }
             }
         }
@@ -214,12 +208,9 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox1_Click;
-                var pb = _PictureBox1;
-                if (pb != null) pb.Click -= value2;
+                if (_PictureBox1 != null) _PictureBox1.Click -= PictureBox1_Click;
                 _PictureBox1 = value;
-                pb = _PictureBox1;
-                if (pb != null) pb.Click += value2;
+                if (_PictureBox1 != null) _PictureBox1.Click += PictureBox1_Click;
             }
         }
 
@@ -249,12 +240,9 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox3_Click_1;
-                var pb = _PictureBox3;
-                if (pb != null) pb.Click -= value2;
+                if (_PictureBox3 != null) _PictureBox3.Click -= PictureBox3_Click_1;
                 _PictureBox3 = value;
-                pb = _PictureBox3;
-                if (pb != null) pb.Click += value2;
+                if (_PictureBox3 != null) _PictureBox3.Click += PictureBox3_Click_1;
             }
         }
 
@@ -266,12 +254,9 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox4_Click_1;
-                var pb = _PictureBox4;
-                if (pb != null) pb.Click -= value2;
+                if (_PictureBox4 != null) _PictureBox4.Click -= PictureBox4_Click_1;
                 _PictureBox4 = value;
-                pb = _PictureBox4;
-                if (pb != null) pb.Click += value2;
+                if (_PictureBox4 != null) _PictureBox4.Click += PictureBox4_Click_1;
             }
         }
 
@@ -283,12 +268,9 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox5_Click_1;
-                var pb = _PictureBox5;
-                if (pb != null) pb.Click -= value2;
+                if (_PictureBox5 != null) _PictureBox5.Click -= PictureBox5_Click_1;
                 _PictureBox5 = value;
-                pb = _PictureBox5;
-                if (pb != null) pb.Click += value2;
+                if (_PictureBox5 != null) _PictureBox5.Click += PictureBox5_Click_1;
             }
         }
 
@@ -300,12 +282,9 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox6_Click_1;
-                var pb = _PictureBox6;
-                if (pb != null) pb.Click -= value2;
+                if (_PictureBox6 != null) _PictureBox6.Click -= PictureBox6_Click_1;
                 _PictureBox6 = value;
-                pb = _PictureBox6;
-                if (pb != null) pb.Click += value2;
+                if (_PictureBox6 != null) _PictureBox6.Click += PictureBox6_Click_1;
             }
         }
 

@@ -251,12 +251,11 @@ namespace KHelper_X
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // A new delegate is built on each set. The -= still detaches the earlier one
-                // because delegates bound to the same method on the same instance compare equal.
-                EventHandler value1 = new EventHandler(ComboBox1_SelectedIndexChanged);
+                // The -= builds a new delegate, and still detaches the one added before, because
+                // delegates bound to the same method on the same instance compare equal.
                 if (_ComboBox1 != null)
                 {
-                    _ComboBox1.SelectedIndexChanged -= value1;
+                    _ComboBox1.SelectedIndexChanged -= ComboBox1_SelectedIndexChanged;
                 }
 
                 // Reassigning the control moves the handler from the old instance to the new one,
@@ -264,7 +263,7 @@ namespace KHelper_X
                 _ComboBox1 = value;
                 if (_ComboBox1 != null)
                 {
-                    _ComboBox1.SelectedIndexChanged += value1;
+                    _ComboBox1.SelectedIndexChanged += ComboBox1_SelectedIndexChanged;
                 }
             }
         }
@@ -322,16 +321,15 @@ namespace KHelper_X
             set
             {
                 // Same rewiring pattern as ComboBox1, for CheckedChanged.
-                EventHandler value1 = new EventHandler(RadioButton2_CheckedChanged);
                 if (_RadioButton2 != null)
                 {
-                    _RadioButton2.CheckedChanged -= value1;
+                    _RadioButton2.CheckedChanged -= RadioButton2_CheckedChanged;
                 }
 
                 _RadioButton2 = value;
                 if (_RadioButton2 != null)
                 {
-                    _RadioButton2.CheckedChanged += value1;
+                    _RadioButton2.CheckedChanged += RadioButton2_CheckedChanged;
                 }
             }
         }
@@ -375,16 +373,15 @@ namespace KHelper_X
             set
             {
                 // Same rewiring pattern, so Button1_Click follows whichever Button is assigned.
-                EventHandler value1 = new EventHandler(Button1_Click);
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= value1;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += value1;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
