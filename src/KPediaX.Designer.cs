@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace KHelper_X
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    [DesignerGenerated()]
     public partial class KPediaX : Form
     {
         private System.ComponentModel.IContainer components;
@@ -67,7 +67,7 @@ namespace KHelper_X
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new Font("맑은 고딕", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(129));
+            Label1.Font = new Font("맑은 고딕", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)129);
             Label1.ForeColor = SystemColors.ButtonHighlight;
             Label1.Location = new Point(12, 9);
             Label1.Name = "Label1";
@@ -138,7 +138,7 @@ namespace KHelper_X
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new Font("맑은 고딕", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(129));
+            Label2.Font = new Font("맑은 고딕", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)129);
             Label2.ForeColor = Color.White;
             Label2.Location = new Point(50, 419);
             Label2.Name = "Label2";

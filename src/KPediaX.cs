@@ -15,16 +15,16 @@ namespace KHelper_X
         private void Panel1_MouseDown(object sender, MouseEventArgs e)
         {
             drag = true;
-            mousex = checked(Cursor.Position.X - Left);
-            mousey = checked(Cursor.Position.Y - Top);
+            mousex = Cursor.Position.X - Left;
+            mousey = Cursor.Position.Y - Top;
         }
 
         private void Panel1_MouseMove(object sender, MouseEventArgs e)
         {
             if (drag)
             {
-                Top = checked(Cursor.Position.Y - mousey);
-                Left = checked(Cursor.Position.X - mousex);
+                Top = Cursor.Position.Y - mousey;
+                Left = Cursor.Position.X - mousex;
             }
         }
 
