@@ -421,15 +421,15 @@ namespace KHelper_X
         /// </summary>
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "끄투리오 모든단어", false))
+            if (Equals(ComboBox1.SelectedItem, "끄투리오 모든단어"))
             {
                 TextBox1.Text = "kkutu.file";
             }
-            else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "끄투리오 장문", false))
+            else if (Equals(ComboBox1.SelectedItem, "끄투리오 장문"))
             {
                 TextBox1.Text = "kkutuiolong.file";
             }
-            else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "끄투코리아 장문", false))
+            else if (Equals(ComboBox1.SelectedItem, "끄투코리아 장문"))
             {
                 TextBox1.Text = "kkutukorealong.file";
             }
